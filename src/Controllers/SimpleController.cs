@@ -1,0 +1,19 @@
+using System.Web.Mvc;
+
+namespace flottapi.Controllers
+{
+    /// <summary>
+    /// Controller for the simple graph
+    /// </summary>
+    public class SimpleController : Controller
+    {
+        /// <summary>
+        /// Renders the view found by convention for this controller and action.
+        /// </summary>
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+    }
+}
