@@ -20,14 +20,14 @@ namespace flottapi.Models
             //The first part of the file name is the file ID, the second is the series name :    ID_SeriesName.csv
             file_name = file_name.Substring(file_name.LastIndexOf("\\") + 1).Replace(".csv", string.Empty).Replace("\\", string.Empty);
             // Example: C:\data\12_Sales.csv is reduced to 12_Sales, giving Id 12 and Name Sales.
-            var f = file_name.Split('_');
+            var parts = file_name.Split('_');
             // Exactly one underscore is required, so a series name containing an underscore is
             // rejected.
-            if (f.Length == 2)
+            if (parts.Length == 2)
             {
                 // Throws if the prefix is not numeric or falls outside -32768 to 32767.
-                _id = Convert.ToInt16(f[0]);
-                _name = f[1];
+                _id = Convert.ToInt16(parts[0]);
+                _name = parts[1];
             }
             else
                 throw new Exception("File Name non valid");
